@@ -69,8 +69,9 @@ public class FormXmlTests
 
 		var writer = new StringWriter();
 		Serializer.Serialize(writer, form);
-		var xml = XElement.Parse(writer.ToString());
-		var read = (UDELENIE_OSVEDCENIA_KONTROLNEHO_TECHNIKA)Serializer.Deserialize(new StringReader(writer.ToString()));
+		var text = writer.ToString();
+		var xml = XElement.Parse(text);
+		var read = (UDELENIE_OSVEDCENIA_KONTROLNEHO_TECHNIKA)Serializer.Deserialize(new StringReader(text));
 
 		Check(form, xml, "");
 		Check(read, xml, "");
